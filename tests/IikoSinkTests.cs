@@ -29,19 +29,20 @@ namespace Plugin.Extension.Tests
                 logger.Debug("detail");
                 logger.Fatal("down");
             });
-            Assert.Equal(new[] { "INFO started 3", "ERROR failed", "WARN detail", "WARN down" }, lines);
+            Assert.Equal(new[] { "INFO started 3", "ERROR failed", "WARN detail", "ERROR down" }, lines);
         }
 
         [Fact]
-        public void OnlyAnErrorPassesItsException()
+        public void OnlyErrorAndFatalPassTheirException()
         {
             var exception = new InvalidOperationException("boom");
             var lines = HostLog(null, logger =>
             {
                 logger.Error(exception, "failed");
                 logger.Warning(exception, "slow");
+                logger.Fatal(exception, "crashed");
             });
-            Assert.Equal(new[] { "ERROR failed " + exception, "WARN slow" }, lines);
+            Assert.Equal(new[] { "ERROR failed " + exception, "WARN slow", "ERROR crashed " + exception }, lines);
         }
 
         [Fact]

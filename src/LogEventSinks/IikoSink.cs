@@ -15,19 +15,19 @@ namespace Plugin.Extension.LogEventSinks
         }
 
         /// <summary>
-        /// Maps Serilog levels onto the host log: Error stays Error, Information becomes Info, and
-        /// every other level, including Fatal, Debug and Verbose, is written as Warn.
+        /// Maps Serilog levels onto the host log: Error and Fatal are written as Error, Information
+        /// becomes Info, and every other level, including Debug and Verbose, is written as Warn.
         /// </summary>
         public void Emit(LogEvent logEvent)
         {
             var message = logEvent.RenderMessage(_formatProvider);
-            // Only Error events pass their exception to the host log; an exception on any other
+            // Only Error and Fatal events pass their exception to the host log; an exception on any other
             // level is dropped and only the message is written.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
             }
